@@ -4,6 +4,7 @@ using UnityEngine;
 [Serializable()]
 public partial class Menu : MonoBehaviour
 {
+    public int JUEGO;
     public Menu() => JUEGO = 1;
     public void Start()
     {

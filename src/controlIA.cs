@@ -4,6 +4,8 @@ using UnityEngine;
 [Serializable()]
 public partial class controlIA : MonoBehaviour
 {
+    public Transform pelota;
+    public float velocidad;
     public controlIA() {
     }
     public void Start()

@@ -4,6 +4,7 @@ using UnityEngine;
 [Serializable()]
 public partial class pelota : MonoBehaviour
 {
+    public Vector3 vectorMov;
     public pelota() {
     }
     public void Start()
@@ -27,7 +28,7 @@ public partial class pelota : MonoBehaviour
     /// Hitting above the paddle's centre sends the ball downward and vice versa; an offset of 0.5
     /// gives a vertical speed of 1.5.
     /// </summary>
-    public void CalcularVert(float colisionY) => vectorMov.y = -(colisionY - transform.position.y) * 3;
+    public void CalcularVert(float colisionY) => vectorMov.y = (colisionY - transform.position.y) * 3;
 
     public void Main()
     {

@@ -4,6 +4,7 @@ using UnityEngine;
 [Serializable()]
 public partial class playercontrolleft : MonoBehaviour
 {
+    public float velocidad;
     public playercontrolleft() {
     }
     public void Start()
