@@ -14,8 +14,7 @@ public partial class playercontrolleft : MonoBehaviour
 
     public void Update()
     {
-        Vector3 pos;
-        pos = transform.position;
+        Vector3 pos = transform.position;
         // Axis input in -1..1 scaled by deltaTime makes paddle speed frame-rate independent.
         pos.y = transform.position.y + Input.GetAxis("Vertical") * velocidad * Time.deltaTime;
         transform.position = pos;
