@@ -6,8 +6,6 @@ public partial class controlIA : MonoBehaviour
 {
     public Transform pelota;
     public float velocidad;
-    public controlIA() {
-    }
     public void Start()
     {
         

@@ -5,8 +5,6 @@ using UnityEngine;
 public partial class pelota : MonoBehaviour
 {
     public Vector3 vectorMov;
-    public pelota() {
-    }
     public void Start()
     {
         

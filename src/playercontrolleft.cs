@@ -5,8 +5,6 @@ using UnityEngine;
 public partial class playercontrolleft : MonoBehaviour
 {
     public float velocidad;
-    public playercontrolleft() {
-    }
     public void Start()
     {
         
