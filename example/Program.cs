@@ -4,7 +4,7 @@ using UnityEngine;
 
 Time.deltaTime = 0.1f;
 Menu menu = new();
-while (Application.loadedLevel != 1 && (GUI.clicked = Console.ReadLine()) != null)
+while (Application.loadedLevel != menu.JUEGO && (GUI.clicked = Console.ReadLine()) != null)
 {
     menu.OnGUI();
 }
